@@ -43,9 +43,9 @@ namespace UpdateAssistant
         const int UpdateStateCancelOK = 7;
         //文件路径
         static string UpdateIniFile = Application.StartupPath + "\\Update.INI";	
-        static string PrimaryIniFile = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\")) + "\\HPE.INI";
+        static string PrimaryIniFile = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar)) + "\\HPE.INI";
         static string mypass = "YOUR_SERVICE_PASSWORD";	//服务器密码，必须和服务器的一致，否则不能正常下载
-        static string backupdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\")) + "\\Backup";	
+        static string backupdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar)) + "\\Backup";	
         static string newfilelist = Application.StartupPath + "\\NewVersionFiles.XML";	//新版本的文件列表
         static string TempPath = Environment.GetEnvironmentVariable("TEMP");	//临时文件的存储路径
 
@@ -196,7 +196,7 @@ namespace UpdateAssistant
             if (exit)
                 return "";
             string filepath;
-            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\")) + "\\";
+            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar)) + "\\";
             string retXML = "<xml>";
             int flag = 0;
             bool wholeupdate = websrv.GetWholeUpdate();
@@ -302,13 +302,13 @@ namespace UpdateAssistant
             websrv = new UpdateAssistant.WebReference.Service1();
             websrv.Url = ini.IniReadValue("Update", "URL") + "/Service1.asmx";
             curver = GetCurVersion();
+            SetOldVersion(curver);
             newver = GetNewVersion();
             XmlDocument newfilelist;
             string rarname = "";
             string serverpath = "";
             string updir = "";
             //初始化界面
-            SetOldVersion(curver);
             SetNewVersion(newver);
             switch (sysconfig.State) //检测是否有需要恢复的
             {
@@ -464,9 +464,9 @@ namespace UpdateAssistant
                 return "";
             }
             string WinRARPath = Key.GetValue("").ToString(); //返回WINRAR的安装路径
-            string objfile = "x -ibck -o+ \"" + TempPath + "\\" + rarfile + "\"";
+            string objfile = "x -ibck -o+ \"" + TempPath + Path.DirectorySeparatorChar + rarfile + "\"";
 
-            objfile = objfile + "  " + TempPath + "\\";
+            objfile = objfile + "  " + TempPath + Path.DirectorySeparatorChar;
             Process rarprocess = Process.Start(WinRARPath, objfile);
             rarprocess.WaitForExit();
             sysconfig.State = UpdateStateDecompressOK; //解压完成
@@ -478,7 +478,7 @@ namespace UpdateAssistant
         {
             if (exit)
                 return false;
-            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\"));
+            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar));
             if (!Directory.Exists(updatedir))
             {
                 errorstr = "Not found the updated files,please run the update-program again...";
@@ -522,7 +522,7 @@ namespace UpdateAssistant
             try
             {
                 string excuteexe = Application.StartupPath;
-                excuteexe = excuteexe.Remove(excuteexe.LastIndexOf('\\') + 1);
+                excuteexe = excuteexe.Remove(excuteexe.LastIndexOf(Path.DirectorySeparatorChar) + 1);
                 excuteexe += sysconfig.PrimaryProgram;
                 if (File.Exists(sysconfig.PrimaryProgram))
                     Process.Start(sysconfig.PrimaryProgram);
@@ -598,7 +598,7 @@ namespace UpdateAssistant
         //内容：将运行程序的父路径下的文件拷贝一份到Backup目录下
         private bool BackupOldFiles()
         {
-            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf("\\"));
+            string psdir = Application.StartupPath.Remove(Application.StartupPath.LastIndexOf(Path.DirectorySeparatorChar));
             DirectoryInfo dir = new DirectoryInfo(psdir);
             if (!Directory.Exists(backupdir))
             {
