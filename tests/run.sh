@@ -4,3 +4,4 @@ set -e
 cd "$(dirname "$0")/.."
 dotnet build Project.slnx
 MONO_IOMAP=all mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll
+bash tests/update-job.sh
