@@ -4,35 +4,44 @@
 set -u
 top=$(cd "$(dirname "$0")/.." && pwd)
 tmp=$(mktemp -d)
-port=$((20000 + RANDOM % 20000))
 export DISPLAY=:$((100 + RANDOM % 100))
 Xvfb $DISPLAY -screen 0 800x600x24 >/dev/null 2>&1 &
 xvfb=$!
 trap 'kill $xvfb; rm -rf "$tmp"' EXIT
-
-cp -r "$top/stubs/sample/install" "$tmp/install"
-find "$tmp/install" -type f -exec touch -d "2020-01-01" {} +
-sed -i "s/:8765\//:$port\//" "$tmp/install/HPE.INI"
-cp -r "$top/stubs/sample/service" "$tmp/service"
-INSTALL=$tmp/install SERVICE_ROOT=$tmp/service "$top/start.sh" > "$tmp/log" 2>&1 &
-run=$!
-
-boxes=""
-for i in $(seq 120); do
-    kill -0 $run 2>/dev/null || break
-    for w in $(xdotool search --name '^(Congratulation|Error|Notice)$' 2>/dev/null); do
-        boxes="$boxes $(xdotool getwindowname $w)"
-        xdotool key --window $w Return 2>/dev/null
-    done
-    sleep 1
-done
-kill $run 2>/dev/null
-
 failed=0
+
+# A fresh install and service root in $tmp; start.sh on them; the titles of the boxes in $boxes.
+update() {
+    rm -rf "$tmp/install" "$tmp/service"
+    cp -r "$top/stubs/sample/install" "$tmp/install"
+    find "$tmp/install" -type f -exec touch -d "2020-01-01" {} +
+    port=$((20000 + RANDOM % 20000))
+    sed -i "s/:8765\//:$port\//" "$tmp/install/HPE.INI"
+    cp -r "$top/stubs/sample/service" "$tmp/service"
+    "$@"
+    INSTALL=$tmp/install SERVICE_ROOT=$tmp/service "$top/start.sh" > "$tmp/log" 2>&1 &
+    run=$!
+    boxes=""
+    for i in $(seq 120); do
+        kill -0 $run 2>/dev/null || break
+        for w in $(xdotool search --maxdepth 1 --name '^(Congratulation|Error|Notice|OK)$' 2>/dev/null); do
+            boxes="$boxes $(xdotool getwindowname $w)"
+            xdotool key --window $w Return 2>/dev/null
+        done
+        sleep 1
+    done
+    kill $run 2>/dev/null
+}
 check() {
     if grep -q "$2" "$tmp/install/$1"; then echo "ok: $1 holds $2"; else echo "FAILED: $1 lacks $2"; failed=1; fi
 }
-[ "$boxes" = " Congratulation" ] && echo "ok: the update reported success" || { echo "FAILED: message boxes:$boxes"; failed=1; }
+boxes() {
+    [[ "$boxes" == $1 ]] && echo "ok: boxes$boxes" || { echo "FAILED: boxes$boxes"; cat "$tmp/log"; failed=1; }
+}
+
+echo "The update from 1.00 to 2.00:"
+update true
+boxes " Congratulation"
 check Readme.txt "version 2.00"
 check Data/Series.txt "MS"
 check Backup/Readme.txt "version 1.00"
@@ -40,5 +49,26 @@ check HPE.INI "Version=2.00"
 check HPE.INI "UpdateUpdate=True"
 check Update/Update.INI "State=5"
 check Update/Update.INI "NewVersion=2"
-[ $failed = 0 ] || cat "$tmp/log"
+
+echo "Resuming a run cut off after unpacking:"
+interrupted() {
+    mkdir -p "$tmp/install/Update" "$top/run/temp/srv/RAR"
+    sed -e 's/^State=.*/State=4/' -e 's/^NewVersion=.*/NewVersion=2/' -e 's/^RARFile=.*/RARFile=pack.rar/' \
+        -e 's/^ServPath=.*/ServPath=srv\\RAR\\pack/' "$top/002_UpdateAssistant/Update.INI" > "$tmp/install/Update/Update.INI"
+    rm -rf "$top/run/temp/srv/RAR/pack"
+    cp -r "$top/stubs/sample/service/Files" "$top/run/temp/srv/RAR/pack"
+    rm "$top/run/temp/srv/RAR/pack/HPE.INI"
+}
+update interrupted
+boxes " Congratulation"
+check Readme.txt "version 2.00"
+check Data/Series.txt "MS"
+check Update/Update.INI "State=5"
+[ ! -e "$top/run/temp/srv" ] && echo "ok: the unpacked folder is gone" || { echo "FAILED: $top/run/temp/srv is left"; failed=1; }
+
+echo "A service that is updating itself:"
+update sed -i "s/^Updating=.*/Updating=True/" "$tmp/service/Service.INI"
+boxes " Error*"
+check Readme.txt "version 1.00"
+check HPE.INI "Version=1.00"
 exit $failed

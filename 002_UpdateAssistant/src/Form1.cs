@@ -302,13 +302,13 @@ namespace UpdateAssistant
             websrv = new UpdateAssistant.WebReference.Service1();
             websrv.Url = ini.IniReadValue("Update", "URL") + "/Service1.asmx";
             curver = GetCurVersion();
-            SetOldVersion(curver);
             newver = GetNewVersion();
             XmlDocument newfilelist;
             string rarname = "";
             string serverpath = "";
             string updir = "";
             //初始化界面
+            SetOldVersion(curver);
             SetNewVersion(newver);
             switch (sysconfig.State) //检测是否有需要恢复的
             {
@@ -408,6 +408,7 @@ namespace UpdateAssistant
                     }
                     else
                     {
+                        updir = TempPath + "\\" + sysconfig.ServPath;
                         CopyFile(updir);
                     }
                     break;
