@@ -21,8 +21,25 @@ namespace Tests
 			return path;
 		}
 
+		//In a time zone east of UTC, as the program's users are.
 		[Fact]
 		public void ConfigDataWrittenByOneIsReadByTheNext()
+		{
+			string zone=Environment.GetEnvironmentVariable("TZ");
+			Environment.SetEnvironmentVariable("TZ","Asia/Shanghai");
+			TimeZoneInfo.ClearCachedData();
+			try
+			{
+				WriteThenRead();
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("TZ",zone);
+				TimeZoneInfo.ClearCachedData();
+			}
+		}
+
+		void WriteThenRead()
 		{
 			string path=ShippedUpdateIni();
 			ConfigData config=new ConfigData(path);
@@ -33,6 +50,7 @@ namespace Tests
 			config.NewVersion=2;
 			config.RARFile="2026-12-14-10-30.rar";
 			config.PrimaryHandle=(IntPtr)4711;
+			config.UpdateTime=new DateTime(2026,12,14,10,30,0);
 
 			ConfigData next=new ConfigData(path);
 			Assert.Equal(3,next.State);
@@ -40,6 +58,7 @@ namespace Tests
 			Assert.Equal(2.0,next.NewVersion);
 			Assert.Equal("2026-12-14-10-30.rar",next.RARFile);
 			Assert.Equal((IntPtr)4711,next.PrimaryHandle);
+			Assert.Equal(new DateTime(2026,12,14,10,30,0),next.UpdateTime);
 		}
 
 		[Fact]

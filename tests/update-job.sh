@@ -35,6 +35,9 @@ update() {
 check() {
     if grep -q "$2" "$tmp/install/$1"; then echo "ok: $1 holds $2"; else echo "FAILED: $1 lacks $2"; failed=1; fi
 }
+lacks() {
+    if grep -q "$2" "$tmp/install/$1"; then echo "FAILED: $1 holds $2"; failed=1; else echo "ok: $1 lacks $2"; fi
+}
 boxes() {
     [[ "$boxes" == $1 ]] && echo "ok: boxes$boxes" || { echo "FAILED: boxes$boxes"; cat "$tmp/log"; failed=1; }
 }
@@ -50,11 +53,17 @@ check HPE.INI "UpdateUpdate=True"
 check Update/Update.INI "State=5"
 check Update/Update.INI "NewVersion=2"
 
+# An Update.INI of a run to 2.00 cut off in state $1, with archive $2.rar and unpacked folder
+# srv\RAR\$2 in run/temp.
+cutoff() {
+    mkdir -p "$tmp/install/Update" "$top/run/temp/srv/RAR"
+    sed -e "s/^State=.*/State=$1/" -e 's/^NewVersion=.*/NewVersion=2/' -e "s/^RARFile=.*/RARFile=$2.rar/" \
+        -e "s/^ServPath=.*/ServPath=srv\\\\RAR\\\\$2/" "$top/002_UpdateAssistant/Update.INI" > "$tmp/install/Update/Update.INI"
+}
+
 echo "Resuming a run cut off after unpacking:"
 interrupted() {
-    mkdir -p "$tmp/install/Update" "$top/run/temp/srv/RAR"
-    sed -e 's/^State=.*/State=4/' -e 's/^NewVersion=.*/NewVersion=2/' -e 's/^RARFile=.*/RARFile=pack.rar/' \
-        -e 's/^ServPath=.*/ServPath=srv\\RAR\\pack/' "$top/002_UpdateAssistant/Update.INI" > "$tmp/install/Update/Update.INI"
+    cutoff 4 pack
     rm -rf "$top/run/temp/srv/RAR/pack"
     cp -r "$top/stubs/sample/service/Files" "$top/run/temp/srv/RAR/pack"
     rm "$top/run/temp/srv/RAR/pack/HPE.INI"
@@ -66,9 +75,25 @@ check Data/Series.txt "MS"
 check Update/Update.INI "State=5"
 [ ! -e "$top/run/temp/srv" ] && echo "ok: the unpacked folder is gone" || { echo "FAILED: $top/run/temp/srv is left"; failed=1; }
 
+echo "Resuming after unpacking, the unpacked folder gone:"
+update cutoff 4 gone
+boxes " Error"
+check Readme.txt "version 1.00"
+lacks HPE.INI "UpdateUpdate"
+
+echo "Resuming after the download, the archive gone:"
+update cutoff 3 gone
+boxes " Error"
+check Update/Update.INI "State=5"
+
+echo "Copying fails: a file named Data where the update brings a folder:"
+update eval 'rm -r "$tmp/install/Data"; touch -d 2020-01-01 "$tmp/install/Data"'
+boxes " Error"
+lacks HPE.INI "UpdateUpdate"
+
 echo "A service that is updating itself:"
 update sed -i "s/^Updating=.*/Updating=True/" "$tmp/service/Service.INI"
-boxes " Error*"
+boxes " Error"
 check Readme.txt "version 1.00"
 check HPE.INI "Version=1.00"
 exit $failed

@@ -41,7 +41,7 @@ namespace UpdateAssistant
 
 			try
 			{
-				updatetime = Convert.ToDateTime(ini.IniReadValue("Summary","UpdateTime"));
+				updatetime = Convert.ToDateTime(ini.IniReadValue("Summary","UpdateTime")).ToLocalTime();
 			}
 			catch
 			{
@@ -114,8 +114,7 @@ namespace UpdateAssistant
 			set
 			{
 				updatetime = value;
-				// Stored as UTC but read back as-is, so each save and reload shifts the time by
-				// the local offset.
+				// Stored as UTC; the constructor converts it back to local time.
 				ini.IniWriteValue("Summary","UpdateTime",value.ToUniversalTime().ToString());
 			}
 		}

@@ -332,7 +332,7 @@ namespace UpdateAssistant
                         updir = DeCompress(rarname, serverpath);
                         CopyFile(updir);
                     }
-                    else
+                    else if (!exit)
                     {
                         timer.Stop();
                         MessageBox.Show("You have had the latest version! ", "OK");
@@ -440,6 +440,7 @@ namespace UpdateAssistant
                 sysconfig.State = UpdateStateBackupOK; //请求下载
                 ExitForError();//如果发生意外关闭窗口
                 Application.Exit();
+                return "";
             }
             RegistryKey Key = null;
             try
@@ -486,6 +487,7 @@ namespace UpdateAssistant
                 sysconfig.State = UpdateStateBackupOK;//这样能让更新程序重新启动进行更新
                 ExitForError();//如果发生意外关闭窗口
                 Application.Exit();
+                return false;
             }
             int hWnd = FindWindow(null, "MRVII Project Express Software");
             if (hWnd != 0)
@@ -507,6 +509,7 @@ namespace UpdateAssistant
                 errorstr = "Copying files, error!";
                 ExitForError();//如果发生意外关闭窗口
                 Application.Exit();
+                return false;
             }
             AfterUpdate();
             sysconfig.State = UpdateStateOK;
@@ -821,7 +824,7 @@ namespace UpdateAssistant
                 case PlatformID.Win32S:
                     break;
                 case PlatformID.Win32Windows:
-                    switch (si.Version.Major)
+                    switch (si.Version.Minor)
                     {
                         case 0:
                             sos = "Windows 95";
