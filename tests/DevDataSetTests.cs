@@ -89,6 +89,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void AfterAFailedLoadNothingIsSavedOverTheLastFile()
+		{
+			DevDataSet data=SavedAndLoaded();
+			File.WriteAllText(Path.Combine(MyEncrypt.WorkDir,"Broken.XML"),"<DevData><Indoor>");
+			Assert.True(MyEncrypt.EncryptFile("Broken.XML","Broken.DLL","ENCRYPTION_KEY_PLACEHOLDER"));
+			//Without a display its error box throws instead of showing.
+			Record.Exception(() => data.DataFromXML("Broken"));
+			Assert.False(data.UpdateDataset());
+			Assert.Equal(2,Reload().Indoor.Count);
+		}
+
+		[Fact]
 		public void DeleteByOneTwoAndThreeKeysSavesTheTable()
 		{
 			DevDataSet data=SavedAndLoaded();

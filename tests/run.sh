@@ -3,5 +3,6 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build Project.slnx
-MONO_IOMAP=all mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll
+# Without a display, so that the library's error boxes can't wait for an answer.
+env -u DISPLAY MONO_IOMAP=all mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" tests/bin/Debug/net48/Tests.dll
 bash tests/update-job.sh

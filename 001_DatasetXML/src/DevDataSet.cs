@@ -47,6 +47,7 @@ namespace DatasetXML
 					return false;
 
 				//Initialize dataset. Clear all datatables in it.
+				FileName="";
 				for (int i=0;i<this.Tables.Count;i++)
 					this.Tables[i].Rows.Clear();
 
@@ -60,8 +61,8 @@ namespace DatasetXML
 				if (File.Exists(FilePath))
 					File.Delete(FilePath);
 
-				// FileName is set only after ReadXml succeeds, so a failed load keeps the name of
-				// the last file that did load.
+				// FileName is emptied with the rows and set again only after ReadXml succeeds, so
+				// after a failed load UpdateDataset fails instead of writing over the last file.
 				return true;
 			}
 			catch
@@ -76,6 +77,7 @@ namespace DatasetXML
 		//Convert the dataset to the XML.
 		public bool DataToXML(string XmlFileName)
 		{
+			FileStream objFileStream=null;
 			try
 			{
 				// This is the same WorkDir\Name.XML path that DataFromXML uses, so a save and a
@@ -88,7 +90,7 @@ namespace DatasetXML
 
 				// FileMode.Create truncates any existing file, and the delete above also removes a
 				// stale copy first.
-				FileStream objFileStream = new FileStream(FilePath,FileMode.Create);
+				objFileStream = new FileStream(FilePath,FileMode.Create);
 				XmlTextWriter objXmlWriter = new XmlTextWriter(objFileStream,Encoding.GetEncoding("UTF-8"));
 			
 				// The writer and stream are closed before encryption so the whole XML is on disk
@@ -119,6 +121,9 @@ namespace DatasetXML
 			}
 			catch
 			{
+				// The stream is closed first, so the temporary XML can be deleted.
+				if (objFileStream!=null)
+					objFileStream.Close();
 				MessageBox.Show("Writing file...,failure! --"+XmlFileName,"Error");
 				// On an exception the temporary XML is removed so no plain copy is left in
 				// WorkDir.
@@ -338,7 +343,7 @@ namespace DatasetXML
 			try
 			{
 				// Only String, Int32, Boolean and Double columns are written. For any other type
-				// nothing changes, yet the method still returns true.
+				// nothing changes, and the method returns false.
 				switch (this.Tables[i].Columns[k].DataType.ToString().Trim())
 				{
 					case ("System.String"):
@@ -357,6 +362,8 @@ namespace DatasetXML
 					case ("System.Double"):
 						this.Tables[i].Rows[m][k]=System.Convert.ToDouble(attrval);
 						break;
+					default:
+						return false;
 				}
 			}
 			catch
@@ -440,6 +447,8 @@ namespace DatasetXML
 					case ("System.Double"):
 						this.Tables[i].Rows[n][m]=System.Convert.ToDouble(attrval);
 						break;
+					default:
+						return false;
 				}
 			}
 			catch
@@ -535,6 +544,8 @@ namespace DatasetXML
 					case ("System.Double"):
 						this.Tables[i].Rows[n][m]=System.Convert.ToDouble(attrval);
 						break;
+					default:
+						return false;
 				}
 			}
 			catch
