@@ -104,8 +104,7 @@ namespace DatasetXML {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsC24Null() {
-                // C24 is the only capacity column whose typed getter appears in this part of the
-                // row, and reading it on DBNull throws. Check here before reading it.
+                // Reading C24 on DBNull throws. Check here before reading it.
                 return this.IsNull(this.tableCoolVarCap.C24Column);
             }
             
