@@ -114,10 +114,7 @@ namespace DatasetXML
 
 				// The result is EncryptFile's result. The plain XML has already been deleted
 				// either way.
-				if (Ret)
-					return true;
-				else
-					return false;
+				return Ret;
 			}
 			catch
 			{
@@ -497,12 +494,11 @@ namespace DatasetXML
 				return false;
 
 			//Serach for the key3
-			int maxid=0;
-			// The index of the key3 column is held in maxid.
-			for (;maxid<this.Tables[i].Columns.Count;maxid++)
-				if (this.Tables[i].Columns[maxid].ColumnName==key3)
+			int l=0;
+			for (;l<this.Tables[i].Columns.Count;l++)
+				if (this.Tables[i].Columns[l].ColumnName==key3)
 					break;
-			if (!(maxid<this.Tables[i].Columns.Count))
+			if (!(l<this.Tables[i].Columns.Count))
 				return false;
 
 			//Search for attr
@@ -520,7 +516,7 @@ namespace DatasetXML
 			for (;n<this.Tables[i].Rows.Count;n++)
 				if (this.Tables[i].Rows[n][j].ToString().Trim()==key1val.Trim() 
 					&& this.Tables[i].Rows[n][k].ToString().Trim()==key2val.Trim()
-					&& this.Tables[i].Rows[n][maxid].ToString().Trim()==key3val.Trim()
+					&& this.Tables[i].Rows[n][l].ToString().Trim()==key3val.Trim()
 					)	
 					break;
 			
