@@ -11,7 +11,7 @@ namespace UpdateAssistant
 			// An empty or non-numeric State throws here, so the file must hold a number.
 			state = Convert.ToInt32(ini.IniReadValue("Summary","State"));
 			
-			string  str = ini.IniReadValue("Summary","OldVersion").ToString().Trim();
+			string  str = ini.IniReadValue("Summary","OldVersion").Trim();
 			
 			try
 			{
@@ -26,7 +26,7 @@ namespace UpdateAssistant
 				OldVersion = oldversion;
 			}
 
-			str = ini.IniReadValue("Summary","NewVersion").ToString().Trim();
+			str = ini.IniReadValue("Summary","NewVersion").Trim();
 			
 			try
 			{

@@ -75,8 +75,7 @@ namespace UpdateAssistant
         * *****************************************************/
         private double GetCurVersion()
         {
-            string curverini = ini.IniReadValue("Update", "Version");
-            return Convert.ToDouble(curverini);
+            return Convert.ToDouble(ini.IniReadValue("Update", "Version"));
         }
         /*******************************************************
         * Method : 获得服务端的最新版本服务端
@@ -204,7 +203,7 @@ namespace UpdateAssistant
             {
                 filepath = xmlNode.Attributes["File"].Value;
                 if (File.Exists(psdir + filepath) && (wholeupdate == false) &&
-                    (CompareDateTime(File.GetLastWriteTimeUtc(psdir + filepath), Convert.ToDateTime(xmlNode.Attributes["Date"].Value.ToString())) >= 0)
+                    (CompareDateTime(File.GetLastWriteTimeUtc(psdir + filepath), Convert.ToDateTime(xmlNode.Attributes["Date"].Value)) >= 0)
                     && (filepath.IndexOf(".INI") < 0)
                     
                     && (filepath.IndexOf("DevData.DLL") < 0)
@@ -466,10 +465,10 @@ namespace UpdateAssistant
                 return "";
             }
             string WinRARPath = Key.GetValue("").ToString(); //返回WINRAR的安装路径
-            string objfile = "x -ibck -o+ \"" + TempPath + Path.DirectorySeparatorChar + rarfile + "\"";
+            string arguments = "x -ibck -o+ \"" + TempPath + Path.DirectorySeparatorChar + rarfile + "\"";
 
-            objfile = objfile + "  " + TempPath + Path.DirectorySeparatorChar;
-            Process rarprocess = Process.Start(WinRARPath, objfile);
+            arguments = arguments + "  " + TempPath + Path.DirectorySeparatorChar;
+            Process rarprocess = Process.Start(WinRARPath, arguments);
             rarprocess.WaitForExit();
             sysconfig.State = UpdateStateDecompressOK; //解压完成
             File.Delete(TempPath + "\\" + rarfile);//删除本地压缩文件
@@ -495,13 +494,12 @@ namespace UpdateAssistant
                 MessageBox.Show("Now the primary program will be closed for updating,please save your data and the click \"OK\" button...", "Notice");
 
                 byte[] sarr = System.Text.Encoding.Default.GetBytes("Updating,exit!");
-                int len = sarr.Length;
                 COPYDATASTRUCT cds;
                 cds.dwData = (IntPtr)100;
                 cds.lpData = "Updating,exit!";
-                cds.cbData = len + 1;
+                cds.cbData = sarr.Length + 1;
                 SendMessage((int)sysconfig.PrimaryHandle, WM_COPYDATA, 0, ref cds);
-                sysconfig.PrimaryHandle = (IntPtr)0;
+                sysconfig.PrimaryHandle = IntPtr.Zero;
                 Thread.Sleep(500);
             }
             if (CopyDir(updatedir, psdir) == false)
